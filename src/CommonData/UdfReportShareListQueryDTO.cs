@@ -5,6 +5,7 @@ using Quantum.FrameWorkCore.WebUI.GridView;
 using Quantum.FrameWorkCore.WebUI.UDF;
 using System.Runtime.Serialization;
 using SCM.Contract.ConvertValue.Configration;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
 
 
 

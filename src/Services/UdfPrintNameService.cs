@@ -63,7 +63,7 @@ namespace SCM.Cloud.DTO.Services
                 var replaceDict = new System.Collections.Generic.Dictionary<string, string>();
                 for (var i = 0; i < tokens.Count; i++)
                 {
-                    var dsGetValuePattern = tokens[i].Substring(1, tokens[i].Length - 1);
+                    var dsGetValuePattern = tokens[i].Substring(1, tokens[i].Length - 2);
                     var tokenValue = GetTokenValueFromDataSet(dsGetValuePattern, ds);
                     // Each filled-in value is checked too, so data can't add path separators or
                     // other forbidden characters.
