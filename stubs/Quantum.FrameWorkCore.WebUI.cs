@@ -33,8 +33,10 @@ namespace Quantum.FrameWorkCore.WebUI
 namespace Quantum.FrameWorkCore.WebUI.UDF
 {
     /// <summary>
-    /// Base class of the DTOs that carry user-defined fields.
+    /// Base class of the DTOs that carry user-defined fields; a data contract, so its data-contract
+    /// subclasses serialize.
     /// </summary>
+    [System.Runtime.Serialization.DataContract]
     public class UdfDTO
     {
     }

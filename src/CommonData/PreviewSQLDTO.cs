@@ -16,6 +16,7 @@ namespace SCM.Cloud.DTO.CommonData
         ///系统
         /// </summary>
         [DTOEdit("基础信息",CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false,AddOnly =true)]
+        [DataMember]
         [Required]
         [ConvertValue("AMS:AMS,TMS:TMS,WMS:WMS,OMS:OMS,CONFG:基础资料")]
         public string SYS_ID { get; set; }
@@ -23,6 +24,7 @@ namespace SCM.Cloud.DTO.CommonData
         ///仓库
         /// </summary>
         [DTOEdit("基础信息", CType = DTOEditAttribute.ControlType.DropDownList, DropDownListIsNeedEmpty = false)]
+        [DataMember]
         public string WH_ID { get; set; }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Text;
+using SCM.Cloud.DTO.CommonData;
 using SCM.Cloud.DTO.Model;
 using Xunit;
 
@@ -35,6 +36,13 @@ namespace SCM.Cloud.DTO.Tests
             var back = Read<v_getfunctionlistbyex>(xml);
             Assert.Equal(("F1", "TMS", (int?)3), (back.FUNCTION_ID, back.SYS_ID, back.SORT_NO));
             Assert.Null(back.IsUdfButton);
+        }
+
+        [Fact]
+        public void PreviewRequestKeepsItsSystemAndWarehouse()
+        {
+            var back = Read<PreviewSQLDTO>(Write(new PreviewSQLDTO { SYS_ID = "WMS", WH_ID = "W01", SQL_TEXT = "select 1" }));
+            Assert.Equal(("WMS", "W01", "select 1"), (back.SYS_ID, back.WH_ID, back.SQL_TEXT));
         }
 
         [Fact]
