@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using System.Runtime.Serialization;
 using System.Web;
@@ -39,8 +40,8 @@ namespace SCM.Cloud.DTO.Report
             }
             else
             {
-                // These values go into the query string without URL encoding.
-                return string.Format("/SCM.Cloud.Report/MyReport/List?menuid={0}&menuname={1}&guid={2}", VIEW_ID, VIEW_NAME, GUID);
+                // The report name is URL-encoded so that it stays one query-string value.
+                return string.Format("/SCM.Cloud.Report/MyReport/List?menuid={0}&menuname={1}&guid={2}", VIEW_ID, Uri.EscapeDataString(VIEW_NAME ?? string.Empty), GUID);
             }
         }
 

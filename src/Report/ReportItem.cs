@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using System.Runtime.Serialization;
 using System.Web;
@@ -70,12 +71,12 @@ namespace SCM.Cloud.DTO.Report
         }
 
         /// <summary>
-        /// Settings link; VIEW_NAME fills both the tab title and rptname, and viewtype is left
-        /// empty.
+        /// Settings link; VIEW_NAME fills both the tab title and rptname (URL-encoded there), and
+        /// viewtype is left empty.
         /// </summary>
         public virtual string OperateUrlLinkFormater()
         {
-            return string.Format("<a href='javascript:parent.parent.Quantum.AddTab(\"{0}\",\"/SCM.Cloud.Report/ReportSetting/LoadRptSet?menuid={1}&rptname={0}&viewtype=\");'>{2}</a>", JsArg(VIEW_NAME), JsArg(VIEW_ID), WebUtility.HtmlEncode(Operate));
+            return string.Format("<a href='javascript:parent.parent.Quantum.AddTab(\"{0}\",\"/SCM.Cloud.Report/ReportSetting/LoadRptSet?menuid={1}&rptname={3}&viewtype=\");'>{2}</a>", JsArg(VIEW_NAME), JsArg(VIEW_ID), WebUtility.HtmlEncode(Operate), JsArg(Uri.EscapeDataString(VIEW_NAME ?? string.Empty)));
         }
 
         private static string JsArg(string value)
