@@ -1,4 +1,14 @@
-using System; using System.Collections.Generic; using System.Diagnostics.CodeAnalysis; using System.Linq; using System.Runtime.Serialization; using System.Text; using System.Threading.Tasks; using Quantum.FrameWorkCore.WebUI.AttributeTool;  namespace SCM.Cloud.DTO.Model {
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Threading.Tasks;
+using Quantum.FrameWorkCore.WebUI.AttributeTool;
+
+namespace SCM.Cloud.DTO.Model
+{
     
     /// <summary>
     /// Obsolete data contract for menu list rows.
