@@ -60,7 +60,7 @@ namespace SCM.Cloud.DTO.Services
                     throw new Exception(C.R("EXPORT_FILENAME_PATTERN") + C.R("的连接字符中含有不允许的特殊字符\\/:*?\"<>|"));
                     
                 }
-                var replaceDict = new System.Collections.Generic.Dictionary<string, string>();
+                var replaceDict = new Dictionary<string, string>();
                 for (var i = 0; i < tokens.Count; i++)
                 {
                     var dsGetValuePattern = tokens[i].Substring(1, tokens[i].Length - 2);
